@@ -1,0 +1,14 @@
+namespace ZenvoNo.WebServices
+{
+    /// <summary>
+    /// Adds no members of its own, so all behavior comes from ZenvoNoDbService.
+    /// </summary>
+    public class ZenvoNoDbServiceInAmerica : ZenvoNoDbService
+    {
+        public ZenvoNoDbServiceInAmerica()
+        {
+
+        }
+        
+    }
+}

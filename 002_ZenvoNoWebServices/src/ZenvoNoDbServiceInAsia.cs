@@ -1,0 +1,13 @@
+namespace ZenvoNo.WebServices
+{
+    /// <summary>
+    /// Adds no members of its own, so all behavior comes from ZenvoNoDbService.
+    /// </summary>
+    public class ZenvoNoDbServiceInAsia : ZenvoNoDbService
+    {
+        public ZenvoNoDbServiceInAsia()
+        {
+
+        }
+    }
+}
