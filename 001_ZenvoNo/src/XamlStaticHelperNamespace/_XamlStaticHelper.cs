@@ -1,4 +1,4 @@
-namespace XamlStaticHelperNamespace
+namespace ZenvoNo.QueryWorkflow.XamlStaticHelperNamespace
 {
     using System;
     using System.Activities;
@@ -6,7 +6,6 @@ namespace XamlStaticHelperNamespace
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Reflection;
-    using System.ServiceModel.Activities.Description;
     using System.Xml;
     using System.Xaml;
     

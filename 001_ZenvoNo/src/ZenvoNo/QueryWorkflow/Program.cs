@@ -25,9 +25,9 @@ namespace ZenvoNo.QueryWorkflow
             
             // The binding is read from the configuration entry named "ZenvoNoDbBinding";
             // construction fails if that entry is absent from the config file.
-            zenvoNoDbAmericanService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.WSHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(americaServiceAddress)).CreateChannel();
-            zenvoNoDbEuropeanService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.WSHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(europeanServiceAddress)).CreateChannel();
-            zenvoNoDbAsianService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.WSHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(asiaServiceAddress)).CreateChannel();
+            zenvoNoDbAmericanService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.BasicHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(americaServiceAddress)).CreateChannel();
+            zenvoNoDbEuropeanService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.BasicHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(europeanServiceAddress)).CreateChannel();
+            zenvoNoDbAsianService = new ChannelFactory<IZenvoNoDbService>(new System.ServiceModel.BasicHttpBinding("ZenvoNoDbBinding"), new System.ServiceModel.EndpointAddress(asiaServiceAddress)).CreateChannel();
         }
 
         public void Run()
@@ -50,9 +50,9 @@ namespace ZenvoNo.QueryWorkflow
         public void Init(string accessToken)
         {
             // Each region registers a different fixed user, all with the same access token.
-            zenvoNoDbAmericanService.addFacebookUser(RegularFacebookUser.Smith, accessToken);
-            zenvoNoDbEuropeanService.addFacebookUser(RegularFacebookUser.Troy, accessToken);
-            zenvoNoDbAsianService.addFacebookUser(RegularFacebookUser.Brinkman, accessToken);
+            zenvoNoDbAmericanService.addFacebookUser(RegularFacebookUser.Javier, accessToken);
+            zenvoNoDbEuropeanService.addFacebookUser(RegularFacebookUser.Genoveva, accessToken);
+            zenvoNoDbAsianService.addFacebookUser(RegularFacebookUser.Epal, accessToken);
         }
 
         static void Main(string[] args)
@@ -60,6 +60,7 @@ namespace ZenvoNo.QueryWorkflow
             string facebookAccessToken = "YOUR_FACEBOOK_ACCESS_TOKEN";
 
             Program program = new Program();
+            program.Init(facebookAccessToken);
             program.Run();
         }
     }
