@@ -180,9 +180,9 @@ namespace System.Activities.XamlIntegration
             Type[] arguments = Type.EmptyTypes;
             if (position < text.Length && text[position] == '(')
             {
-                position++;
-                arguments = ParseTypes(text.Substring(position, Closing(text, position) - position), scope);
-                position = Closing(text, position) + 1;
+                int closing = Closing(text, ++position);
+                arguments = ParseTypes(text.Substring(position, closing - position), scope);
+                position = closing + 1;
             }
             XNamespace ns = qualifiedName.Length == 1 ? scope.GetDefaultNamespace() : scope.GetNamespaceOfPrefix(qualifiedName[0]);
             Type type = ResolveType(ns + qualifiedName.Last(), arguments);
