@@ -20,6 +20,7 @@ namespace ZenvoNo.WebUI
             contact.Firstname = FirstnameTextBox.Text;
             contact.Lastname = LastnameTextBox.Text;
             service.addContact(contact);
+            service.Close();
 
             // Rebinding runs the grid's select again, and because it follows the service call, the
             // list is read after the change.
@@ -38,6 +39,7 @@ namespace ZenvoNo.WebUI
             String accessToken = (String)Session["FacebookAccessToken"];
 
             service.addFacebookUserFriends(username, accessToken);
+            service.Close();
             ContactsGridView.DataBind();
         }
 
@@ -45,6 +47,7 @@ namespace ZenvoNo.WebUI
         {
             ZenvoNoDbService.ZenvoNoDbServiceClient service = new ZenvoNoDbService.ZenvoNoDbServiceClient();
             service.removeContacts();
+            service.Close();
             ContactsGridView.DataBind();
         }
 
