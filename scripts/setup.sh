@@ -19,7 +19,7 @@ admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qAt "$@"; }
 [ "$(admin -c "SELECT 1 FROM pg_roles WHERE rolname = 'zenvono'")" = 1 ] || admin -c "CREATE ROLE zenvono LOGIN PASSWORD 'zenvono'"
 for database in zenvono_america zenvono_europe zenvono_asia; do
     [ "$(admin -c "SELECT 1 FROM pg_database WHERE datname = '$database'")" = 1 ] || admin -c "CREATE DATABASE $database OWNER zenvono"
-    PGPASSWORD=zenvono psql -h localhost -U zenvono -d "$database" -v ON_ERROR_STOP=1 -q -f "$root/002_ZenvoNoWebServices/src/ZenvoNo.sql"
+    PGPASSWORD=zenvono psql -h localhost -U zenvono -d "$database" -v ON_ERROR_STOP=1 -q -f "$root/src/ZenvoNo/WebServices/ZenvoNo.sql"
 done
 
 grep -q '^127\.0\.0\.1[[:space:]].*queryservice\.example' /etc/hosts || echo '127.0.0.1 queryservice.example' >> /etc/hosts

@@ -35,8 +35,8 @@ server() {
     }
 CONF
 }
-services="$root/002_ZenvoNoWebServices/src"
-webui="$root/003_ZenvoNoWebUI/src"
+services="$root/src/ZenvoNo/WebServices"
+webui="$root/src/ZenvoNo/WebUI"
 cat > "$run/nginx.conf" <<CONF
 daemon off;
 pid $run/nginx.master;
