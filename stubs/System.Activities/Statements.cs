@@ -16,7 +16,7 @@ namespace System.Activities.Statements
 
         internal override IEnumerable<object> Children
         {
-            get { return Variables.Select(variable => (object)variable.DefaultActivity).Concat(Activities); }
+            get { return Variables.Select(variable => variable.DefaultActivity).Concat(Activities); }
         }
 
         internal override IEnumerable<LocationReference> Declared
