@@ -48,14 +48,14 @@ namespace ZenvoNo.Tests
         [Fact]
         public void ListsTheAmericaContacts()
         {
-            RegionalServicesTests.Region("America").addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
+            RegionalServicesTests.EmptyRegion("America").addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
             Assert.Equal(new[] { "Ann Lee" }, Rows(Open()));
         }
 
         [Fact]
         public void AddingAContactShowsItsRowAndClearsTheBoxes()
         {
-            RegionalServicesTests.Region("America");
+            RegionalServicesTests.EmptyRegion("America");
             Open();
             string page = PostBack("AddContactButton", "FirstnameTextBox", "Ann", "LastnameTextBox", "Lee");
 
@@ -66,7 +66,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void ImportsTheSignedInUsersFacebookFriends()
         {
-            RegionalServicesTests.Region("America");
+            RegionalServicesTests.EmptyRegion("America");
             Open();
             Assert.Equal(new[] { "Javier Morales", "Genoveva Ortiz", "Tomas Novak" }, Rows(PostBack("ImportFacebookContactsButton")));
         }
@@ -74,7 +74,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void RemovingContactsEmptiesTheGrid()
         {
-            RegionalServicesTests.Region("America").addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
+            RegionalServicesTests.EmptyRegion("America").addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
             Open();
             string page = PostBack("RemoveContactsButton");
 

@@ -18,7 +18,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void PrintsEachRegionsCountAfterRegisteringItsRegularUser()
         {
-            IZenvoNoDbService america = RegionalServicesTests.Region("America"), europe = RegionalServicesTests.Region("Europe"), asia = RegionalServicesTests.Region("Asia");
+            IZenvoNoDbService america = RegionalServicesTests.EmptyRegion("America"), europe = RegionalServicesTests.EmptyRegion("Europe"), asia = RegionalServicesTests.EmptyRegion("Asia");
             america.addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
             asia.addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
             asia.addContact(new Contact { Firstname = "Bo", Lastname = "Chen" });

@@ -14,7 +14,7 @@ namespace ZenvoNo.Tests
     /// </summary>
     public class RegionalServicesTests
     {
-        internal static IZenvoNoDbService Region(string region)
+        internal static IZenvoNoDbService EmptyRegion(string region)
         {
             IZenvoNoDbService service = new ChannelFactory<IZenvoNoDbService>(new BasicHttpBinding(),
                 new EndpointAddress("http://queryservice.example:8080/ZenvoNoDbServiceIn" + region + ".svc")).CreateChannel();
@@ -30,7 +30,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void AddsReadsAndRemovesContacts()
         {
-            IZenvoNoDbService europe = Region("Europe");
+            IZenvoNoDbService europe = EmptyRegion("Europe");
             europe.addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
 
             List<Contact> contacts = europe.getContacts();
@@ -44,7 +44,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void RegistersARegularFacebookUser()
         {
-            IZenvoNoDbService europe = Region("Europe");
+            IZenvoNoDbService europe = EmptyRegion("Europe");
             europe.addFacebookUser(RegularFacebookUser.Genoveva, "token");
             Assert.Equal(new[] { "Genoveva Ortiz 100000000000002" }, Names(europe.getContacts()));
         }
@@ -52,7 +52,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void ImportsAUsersFriends()
         {
-            IZenvoNoDbService europe = Region("Europe");
+            IZenvoNoDbService europe = EmptyRegion("Europe");
             europe.addFacebookUserFriends("Javier", "token");
             Assert.Equal(new[] { "Genoveva Ortiz 100000000000002", "Epal Sharma 100000000000003", "Lucia Ferrari 100000000000005", "Tomas Novak 100000000000006" },
                 Names(europe.getContacts()));
@@ -61,7 +61,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void GraphErrorsReachTheCallerAsFaults()
         {
-            IZenvoNoDbService europe = Region("Europe");
+            IZenvoNoDbService europe = EmptyRegion("Europe");
             Assert.Contains("do not exist: Nobody", Assert.ThrowsAny<FaultException>(() => europe.addFacebookUserFriends("Nobody", "token")).Message);
             Assert.Contains("access token", Assert.ThrowsAny<FaultException>(() => europe.addFacebookUser(RegularFacebookUser.Epal, null)).Message);
             Assert.Empty(europe.getContacts());
@@ -70,7 +70,7 @@ namespace ZenvoNo.Tests
         [Fact]
         public void EachRegionKeepsItsOwnContacts()
         {
-            IZenvoNoDbService america = Region("America"), europe = Region("Europe"), asia = Region("Asia");
+            IZenvoNoDbService america = EmptyRegion("America"), europe = EmptyRegion("Europe"), asia = EmptyRegion("Asia");
             america.addContact(new Contact { Firstname = "Ann", Lastname = "Lee" });
             asia.addFacebookUser(RegularFacebookUser.Epal, "token");
 
